@@ -1,0 +1,6 @@
+namespace FraseForm.Properties
+{
+    internal sealed partial class Settings : System.Configuration.ApplicationSettingsBase
+    {
+    }
+}
