@@ -53,15 +53,15 @@ namespace FraseForm
 
             tmrGyro = new System.Windows.Forms.Timer();
             // This is a Windows Forms timer, so ticks run on the UI thread every 500 ms.
-            // Disconnecting disables it.
+            // Connecting starts it and disconnecting stops it.
             tmrGyro.Interval = 500;
             tmrGyro.Tick += new EventHandler(tmrGyro_Tick);
         }
 
         /// <summary>
         /// On connect, this resets and enables the form's time controller and pumps pending events.
-        /// It then clears both edge states so the next cue can fire, and re-zeroes the gyro for
-        /// user 0.
+        /// It then clears both edge states so the next cue can fire, re-zeroes the gyro for user 0
+        /// and starts reading head movements.
         /// </summary>
         private void engine_EmoEngineConnected(object sender, EmoEngineEventArgs e)
         {
@@ -77,6 +77,7 @@ namespace FraseForm
             lastGyroState = -1;
 
             engine.HeadsetGyroRezero(0);
+            tmrGyro.Enabled = true;
 
         }
 
