@@ -421,11 +421,11 @@ namespace FraseForm
                 if (txtbFrases.Text.Length > 1)
                 {
                     //Verifica se ultimo caractere carriage return
-                    if (txtbFrases.Text.LastIndexOf("\r\n") > 0 && txtbFrases.Text.LastIndexOf("\r\n") == txtbFrases.Text.Length - 2)
+                    if (txtbFrases.Text.LastIndexOf("\r\n") > 0 && txtbFrases.Text.LastIndexOf("\r\n") == txtbFrases.Text.Length - 3)
                     {
                         strCaracterOld = "$";
-                        // Drops the line break together with the character before it, then puts
-                        // the cursor back.
+                        // Drops the line break together with the cursor after it, then puts the
+                        // cursor back at the end of the line before.
                         txtbFrases.Text = txtbFrases.Text.Remove(txtbFrases.Text.Length - 3);
                         txtbFrases.Text = txtbFrases.Text + "_";
                         nrErrosQuebraLinha++;
