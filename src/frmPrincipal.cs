@@ -605,7 +605,7 @@ namespace FraseForm
 
         public void btnVelocidadePadrao(object sender, EventArgs e)
         {            
-            controladorTempo.AtualizaIntervaloPadrao(usuario.getTmpVarredura());                    
+            atualizaTempoVarredura(0);
         }
 
         public void mostrarFrmUsuarios(object sender, EventArgs e)
