@@ -620,6 +620,7 @@ namespace FraseForm
             {
                 this.tmrRelogio.Start();
                 configurarTela();
+                controladorTempo.AtualizaIntervaloPadrao(usuario.getTmpVarredura());
             }
             
         }
