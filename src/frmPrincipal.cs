@@ -216,9 +216,6 @@ namespace FraseForm
                             float.Parse(dbResult["tamanhoLetraBtn"].ToString()), float.Parse(dbResult["tamanhoLetraTxt"].ToString()), 
                             int.Parse(dbResult["tamanhoBordaBtn"].ToString())));
                     }
-                    // The connection is closed only after a non-empty read; the empty branch
-                    // leaves the connection as it is.
-                    db.CloseConnection();
 
                 }
                 else
@@ -231,6 +228,7 @@ namespace FraseForm
                         arrayConfEmotiv, false, arrayConfMouse,
                         btnLetras1.BackColor, btnLetras1.ForeColor, 18.25f, 18.25f, 1));
                 }
+                db.CloseConnection();
 
                 // The active user is whichever row comes first in the query result.
                 usuario = lstUsuario[0];
