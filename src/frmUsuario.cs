@@ -98,7 +98,12 @@ namespace FraseForm
             // Runs whenever the selection changes, including when Load and Excluir set
             // SelectedIndex. The list and the combo box are kept at the same positions, so the
             // selected index also picks the Usuario. The chosen profile is pushed back to
-            // frmPrincipal right away, before anything is saved.
+            // frmPrincipal right away, before anything is saved. Removing the selected entry
+            // (Excluir) leaves no selection until the first remaining one is chosen.
+            if (cbxUsuario.SelectedIndex < 0)
+            {
+                return;
+            }
             usuario = lstUsuario[cbxUsuario.SelectedIndex];
             this.frmPrincipal.setUsuario(usuario);
 
@@ -226,8 +231,8 @@ namespace FraseForm
 
             }
 
-            // If no profiles are left, this line throws. When the index is already 0 it does not
-            // change, so selecionarUsuario is not raised and the fields are not refreshed.
+            // Removing the selected entry left no selection, so this shows the first remaining
+            // profile. If no profiles are left, this line throws.
             cbxUsuario.SelectedIndex = 0;
             tabControl1.SelectTab(0);
         }
