@@ -40,7 +40,7 @@ testar() {
     for teste in $(grep -h -A1 '\[Fact\]' "$raiz"/tests/FraseForm.Tests/*.cs | grep -o 'void [A-Za-z_]*' | cut -d' ' -f2); do
         mariadb -e "DROP DATABASE IF EXISTS fraseform"
         mariadb < "$raiz/src/fraseform.sql"
-        timeout 300 xvfb-run -a mono "$console" FraseForm.Tests.dll -noshadow -parallel none \
+        timeout 300 mono "$console" FraseForm.Tests.dll -noshadow -parallel none \
             -method "*.$teste" -xml "$resultados/$teste.xml" || true
         if grep -q 'passed="1"' "$resultados/$teste.xml" 2>/dev/null; then
             passados=$((passados + 1))
@@ -69,6 +69,10 @@ executar() {
 case "${1:-}" in
     test)
         instalar
+        # The tests run in one X server of their own.
+        if [ -z "${FRASEFORM_XVFB:-}" ]; then
+            FRASEFORM_XVFB=1 exec xvfb-run -a -s "-screen 0 1280x1024x24" "$0" test
+        fi
         iniciarBanco
         compilar
         testar
