@@ -30,11 +30,6 @@ namespace FraseForm.Tests
             return (T)objeto.GetType().GetField(nome, PRIVADO).GetValue(objeto);
         }
 
-        public static void Chamar(object objeto, string metodo, params object[] argumentos)
-        {
-            objeto.GetType().GetMethod(metodo, PRIVADO).Invoke(objeto, argumentos);
-        }
-
         public static string Texto(frmPrincipal principal)
         {
             return Campo<TextBox>(principal, "txtbFrases").Text;
