@@ -419,7 +419,7 @@ namespace FraseForm
                 if (txtbFrases.Text.Length > 1)
                 {
                     //Verifica se ultimo caractere carriage return
-                    if (txtbFrases.Text.LastIndexOf("\r\n") > 0 && txtbFrases.Text.LastIndexOf("\r\n") == txtbFrases.Text.Length - 3)
+                    if (txtbFrases.Text.LastIndexOf("\r\n") >= 0 && txtbFrases.Text.LastIndexOf("\r\n") == txtbFrases.Text.Length - 3)
                     {
                         strCaracterOld = "$";
                         // Drops the line break together with the cursor after it, then puts the

@@ -110,6 +110,7 @@ namespace FraseForm
             txtApelidoUsuario.Text = usuario.getApelidoUsuario();
             txtNomeCompleto.Text = usuario.getNomeCompleto();
             txtNomeTerapeuta.Text = usuario.getNomeTerapeuta();
+            dtNascimento.Value = usuario.getDataNascimento();
             txtTempoVarredura.Text = usuario.getTmpVarredura().ToString();
             ckbVocalizarLetra.Checked = usuario.getVocalizarLetra();
             ckbVocalizarPalavra.Checked = usuario.getVocalizarPalavra();
