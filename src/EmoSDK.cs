@@ -216,8 +216,7 @@ namespace FraseForm
                 if (isBlink || isLeftWink || isRightWink || eyebrow != 0 || isLookingLeft || isLookingRight || isLookingUp || isLookingDown)
                 {
 
-                    // Blink, left wink and right wink are tested by separate ifs, so more than one
-                    // can fire in one update. The state then holds the last one that fired.
+                    // Only the first cue found in this order fires, and the state holds it.
                     if (isBlink)
                     {
                         // executarAcao picks the command by its own priority order over the whole
@@ -226,13 +225,12 @@ namespace FraseForm
                         executarAcao(es);
                         lastExpressivState = 0;
                     }
-
-                    if (isLeftWink)
+                    else if (isLeftWink)
                     {
                         executarAcao(es);
                         lastExpressivState = 1;
                     }
-                    if (isRightWink)
+                    else if (isRightWink)
                     {
                         executarAcao(es);
                         lastExpressivState = 2;
@@ -306,8 +304,8 @@ namespace FraseForm
                   EdkDll.EE_AffectivAlgo_t.AFF_MEDITATION };
 
             bool[] signature = new bool[enuma.Length];
-            float shortTermExcitement = es.AffectivGetExcitementLongTermScore();
-            float longTermExcitement = es.AffectivGetExcitementShortTermScore();
+            float shortTermExcitement = es.AffectivGetExcitementShortTermScore();
+            float longTermExcitement = es.AffectivGetExcitementLongTermScore();
 
             for (int i = 0; i < enuma.Length; i++)
                 signature[i] = es.AffectivIsActive(enuma[i]);
@@ -442,9 +440,7 @@ namespace FraseForm
                 {
                     if (movX < 0)
                     {
-                        // The stored value becomes a difference, not a reading. For example, last
-                        // -1500 and current 1200 leave -2700.
-                        lastAccX -= accX;
+                        lastAccX = accX;
                         movX = 0;
                         Console.WriteLine("Voltou Esq - Dir");
                     }
@@ -458,7 +454,7 @@ namespace FraseForm
                 {
                     if (movX > 0)
                     {
-                        lastAccX -= accX;
+                        lastAccX = accX;
                         movX = 0;
                         Console.WriteLine("Voltou Dir - Esq");
                         // Only the right-to-left return on X triggers an action. It uses slot 6,
@@ -478,7 +474,7 @@ namespace FraseForm
                 {
                     if (movY < 0)
                     {
-                        lastAccY -= accY;
+                        lastAccY = accY;
                         movY = 0;
                         Console.WriteLine("Voltou Baixo - Cima");
                         // Only the bottom-to-top return on Y triggers an action. It uses slot 7,
@@ -495,7 +491,7 @@ namespace FraseForm
                 {
                     if (movY > 0)
                     {
-                        lastAccY -= accY;
+                        lastAccY = accY;
                         movY = 0;
                         Console.WriteLine("Voltou Cima - Baixo");
                     }

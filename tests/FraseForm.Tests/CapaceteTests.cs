@@ -29,6 +29,11 @@ namespace FraseForm.Tests
                 painel.Enviar("");
                 painel.Enviar("blink");
                 Assert.Matches("^[A-Z]_$", Texto(principal));
+
+                // A blink with raised eyebrows acts once.
+                painel.Enviar("");
+                painel.Enviar("blink eyebrow=0.8");
+                Assert.True(GrupoAberto(principal));
             }
 
             Assert.Contains("Usuario: Padrao", File.ReadAllText("expLog.log"));
@@ -50,6 +55,12 @@ namespace FraseForm.Tests
                 Esperar(() => false, 800);
                 painel.Enviar("gyro=-1500,0");
                 Assert.True(Esperar(() => GrupoAberto(principal), 2000));
+
+                // The same movement again picks a letter.
+                painel.Enviar("gyro=1500,0");
+                Esperar(() => false, 800);
+                painel.Enviar("gyro=-1500,0");
+                Assert.True(Esperar(() => Texto(principal).Length == 2, 2000));
             }
         }
 
