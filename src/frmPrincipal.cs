@@ -381,12 +381,13 @@ namespace FraseForm
             }
             else
             {
-                // Picking the same letter that was just erased cancels that erase: the error count
-                // drops, and hits stay unchanged after the increment below.
+                // Picking the same letter that was just erased cancels that erase once: the error
+                // count drops, and hits stay unchanged after the increment below.
                 if (strCaracterOld == arrayBtn[btnFocus].Text)
                 {
                     nrErrosLetras--;
                     nrAcertos--;
+                    strCaracterOld = "";
                 }
                  
                 logCompleto += ">" + controladorTempo.getTempoDecorrido() + arrayBtn[btnFocus].Text + btnFocus + ";";
@@ -456,11 +457,12 @@ namespace FraseForm
             if (txtbFrases.Text.Length > 0) 
             {
                 // A line break right after an erased line break re-adds it, so the earlier error
-                // and word counts are undone.
+                // and word counts are undone, once.
                 if (strCaracterOld == "$")
                 {
                     nrErrosQuebraLinha--;
                     nrPalavras--;
+                    strCaracterOld = "";
                 }
 
 
@@ -692,13 +694,6 @@ namespace FraseForm
         {
             btnFocus++;
 
-            // In group view the scanned row is remembered, so a later erase or letter pick comes
-            // back to it.
-            if (!btnClick)
-            {
-                btnFocusOld = btnFocus;
-            }
-
             if (btnFocus == 5)
             {                
                 if (arrayBtn[5].Enabled == true)
@@ -722,6 +717,12 @@ namespace FraseForm
                 arrayBtn[btnFocus].Focus();
             }
 
+            // In group view the scanned row is remembered, so a later erase or letter pick comes
+            // back to it.
+            if (!btnClick)
+            {
+                btnFocusOld = btnFocus;
+            }
         }
 
         private void atualizaTempoVarredura(double taxaTempo)
