@@ -60,6 +60,7 @@ namespace FraseForm
             }
             catch (MySql.Data.MySqlClient.MySqlException ex)
             {
+                CloseConnection();
                 throw ex;
             }
             return id;
@@ -81,6 +82,7 @@ namespace FraseForm
             }
             catch (MySql.Data.MySqlClient.MySqlException ex)
             {
+                CloseConnection();
                 throw ex;
             }
         }

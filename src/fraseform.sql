@@ -19,14 +19,13 @@ CREATE TABLE IF NOT EXISTS configuracao (
     vocalizarPalavra BOOL NOT NULL
 );
 
--- dataNascimento is text: the program writes the date picker's text and reads it with DateTime.Parse.
 CREATE TABLE IF NOT EXISTS usuario (
     idUsuario INT AUTO_INCREMENT PRIMARY KEY,
     idConfiguracao INT NOT NULL,
     nomeCompleto VARCHAR(255) NOT NULL,
     apelidoUsuario VARCHAR(255) NOT NULL,
     nomeTerapeuta VARCHAR(255) NOT NULL,
-    dataNascimento VARCHAR(64) NOT NULL
+    dataNascimento DATE NOT NULL
 );
 
 CREATE TABLE IF NOT EXISTS historico_completo (

@@ -192,10 +192,13 @@ namespace FraseForm
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
                 btnCorFundo.BackColor = colorDialog1.Color;
-                // The colour is written to the in-memory profile right away, even in new-profile
+                // The colour is written to the in-memory profile right away, except in new-profile
                 // mode, where usuario is still the profile shown before. It reaches the database
                 // only when saved.
-                usuario.setCorFundo(colorDialog1.Color);
+                if (this.txtApelidoUsuario.ReadOnly)
+                {
+                    usuario.setCorFundo(colorDialog1.Color);
+                }
             }
         }
         public void mudarCorLetra(object sender, EventArgs e)
@@ -203,7 +206,10 @@ namespace FraseForm
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
                 btnCorLetra.BackColor = colorDialog1.Color;
-                usuario.setCorLetra(colorDialog1.Color);
+                if (this.txtApelidoUsuario.ReadOnly)
+                {
+                    usuario.setCorLetra(colorDialog1.Color);
+                }
             }
         }
 
@@ -231,10 +237,17 @@ namespace FraseForm
                 cbxUsuario.Items.RemoveAt(cbxUsuario.SelectedIndex);
 
             }
+            else
+            {
+                db.CloseConnection();
+            }
 
             // Removing the selected entry left no selection, so this shows the first remaining
-            // profile. If no profiles are left, this line throws.
-            cbxUsuario.SelectedIndex = 0;
+            // profile, if one is left.
+            if (cbxUsuario.Items.Count > 0)
+            {
+                cbxUsuario.SelectedIndex = 0;
+            }
             tabControl1.SelectTab(0);
         }
 
@@ -245,6 +258,12 @@ namespace FraseForm
             int[] arrayEmotiv = new int[arCbxEmotiv.Length];
             int[] arrayMouse = new int[arCbxMouse.Length];
             long idConfiguracao, idUsuario;
+
+            if (!Int32.TryParse(txtTempoVarredura.Text, out _))
+            {
+                MessageBox.Show("Informe o tempo de varredura em milissegundos.");
+                return;
+            }
 
             for (int i = 0; i < arCbxEmotiv.Length; i++)
             {
@@ -271,7 +290,7 @@ namespace FraseForm
 
                 //Criar usuario
                 idUsuario = db.executarQuery("insert into usuario (idConfiguracao, nomeCompleto, dataNascimento, apelidoUsuario, nomeTerapeuta)" +
-                    "values (" + idConfiguracao + ",'" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtNomeCompleto.Text) + "','" + dtNascimento.Text + "','" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtApelidoUsuario.Text) + "','" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtNomeTerapeuta.Text) + "')");
+                    "values (" + idConfiguracao + ",'" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtNomeCompleto.Text) + "','" + dtNascimento.Value.ToString("yyyy-MM-dd") + "','" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtApelidoUsuario.Text) + "','" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtNomeTerapeuta.Text) + "')");
                 
                 // Leaving new-profile mode has to happen before SelectedIndex is set below.
                 // Otherwise the new selection would load into a form still in creation mode.
@@ -314,9 +333,9 @@ namespace FraseForm
                     ", vocalizarPalavra = " + ckbVocalizarPalavra.Checked +
                     " where idConfiguracao = " + usuario.getIdConfiguracao());
 
-                // The nickname is never updated. The birth date is written from DateTime's string
-                // form, unlike the insert, which uses the picker's text.
-                db.executarQuery("update usuario set nomeCompleto = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtNomeCompleto.Text) + "', dataNascimento = '" + dtNascimento.Value.Date +
+                // The nickname is never updated. The birth date is written as yyyy-MM-dd, as in the
+                // insert.
+                db.executarQuery("update usuario set nomeCompleto = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtNomeCompleto.Text) + "', dataNascimento = '" + dtNascimento.Value.ToString("yyyy-MM-dd") +
                                  "', nomeTerapeuta = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtNomeTerapeuta.Text) + "' where idUsuario = " + usuario.getIdUsuario());
             }
         }
