@@ -159,7 +159,7 @@ namespace FraseForm
             float secs = es.GetTimeFromStart();
 
             // Expressiv Testing
-            EdkDll.EE_ExpressivAlgo_t[] enuma = { EdkDll.EE_ExpressivAlgo_t.EXP_BLINK,
+            EdkDll.EE_ExpressivAlgo_t[] expressivAlgos = { EdkDll.EE_ExpressivAlgo_t.EXP_BLINK,
                  EdkDll.EE_ExpressivAlgo_t.EXP_CLENCH, EdkDll.EE_ExpressivAlgo_t.EXP_EYEBROW,
                   EdkDll.EE_ExpressivAlgo_t.EXP_FURROW, EdkDll.EE_ExpressivAlgo_t.EXP_HORIEYE, 
                   EdkDll.EE_ExpressivAlgo_t.EXP_LAUGH, EdkDll.EE_ExpressivAlgo_t.EXP_NEUTRAL, 
@@ -167,7 +167,7 @@ namespace FraseForm
                   EdkDll.EE_ExpressivAlgo_t.EXP_SMIRK_RIGHT,  EdkDll.EE_ExpressivAlgo_t.EXP_WINK_LEFT, 
                   EdkDll.EE_ExpressivAlgo_t.EXP_WINK_RIGHT };
 
-            bool[] signature = new bool[enuma.Length];
+            bool[] signature = new bool[expressivAlgos.Length];
             bool isBlink = es.ExpressivIsBlink();
             bool isLeftWink = es.ExpressivIsLeftWink();
             bool isRightWink = es.ExpressivIsRightWink();
@@ -198,8 +198,8 @@ namespace FraseForm
             EdkDll.EE_ExpressivAlgo_t lfaction = es.ExpressivGetLowerFaceAction();
             float lfacpow = es.ExpressivGetLowerFaceActionPower();
 
-            for (int i = 0; i < enuma.Length; i++)
-                signature[i] = es.ExpressivIsActive(enuma[i]);
+            for (int i = 0; i < expressivAlgos.Length; i++)
+                signature[i] = es.ExpressivIsActive(expressivAlgos[i]);
 
             contadorIteracoes++;
             // Requires the form to have a current user; the user's nickname tags every expression
@@ -299,16 +299,16 @@ namespace FraseForm
             float secs = es.GetTimeFromStart();
 
             // Affectiv Testing
-            EdkDll.EE_AffectivAlgo_t[] enuma = { EdkDll.EE_AffectivAlgo_t.AFF_ENGAGEMENT_BOREDOM, 
+            EdkDll.EE_AffectivAlgo_t[] affectivAlgos = { EdkDll.EE_AffectivAlgo_t.AFF_ENGAGEMENT_BOREDOM, 
                  EdkDll.EE_AffectivAlgo_t.AFF_EXCITEMENT, EdkDll.EE_AffectivAlgo_t.AFF_FRUSTRATION,
                   EdkDll.EE_AffectivAlgo_t.AFF_MEDITATION };
 
-            bool[] signature = new bool[enuma.Length];
+            bool[] signature = new bool[affectivAlgos.Length];
             float shortTermExcitement = es.AffectivGetExcitementShortTermScore();
             float longTermExcitement = es.AffectivGetExcitementLongTermScore();
 
-            for (int i = 0; i < enuma.Length; i++)
-                signature[i] = es.AffectivIsActive(enuma[i]);
+            for (int i = 0; i < affectivAlgos.Length; i++)
+                signature[i] = es.AffectivIsActive(affectivAlgos[i]);
 
             float meditation = es.AffectivGetMeditationScore();
             float frustration = es.AffectivGetFrustrationScore();
@@ -418,7 +418,7 @@ namespace FraseForm
                 // engagement/boredom, then the four active flags in array order.
                 affLog.Write("{0},{1},{2},{3},{4},{5},", secs, shortTermExcitement, longTermExcitement, meditation, frustration, engagementBoredomscore);
 
-                for (int i = 0; i < enuma.Length; i++)
+                for (int i = 0; i < affectivAlgos.Length; i++)
                     affLog.Write("{0},", signature[i]);
 
                 affLog.WriteLine("");
