@@ -13,10 +13,10 @@ namespace FraseForm
         private int TempoDecorrido;
         private Boolean ContagemTempoLiberada;
 
-        public ControladorTempo(int intervaloRelogio, int intervalorPadrao)
+        public ControladorTempo(int intervaloRelogio, int intervaloPadrao)
         {
             IntervaloRelogio = intervaloRelogio;
-            IntervaloPadrao = intervalorPadrao;
+            IntervaloPadrao = intervaloPadrao;
             TempoDecorrido = 0;
             ContagemTempoLiberada = true;
         }

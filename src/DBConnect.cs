@@ -76,9 +76,7 @@ namespace FraseForm
             {
                 connection.Open();
                 MySqlCommand cmd = new MySqlCommand(query, connection);
-                MySqlDataReader dataReader = cmd.ExecuteReader();
-
-                return dataReader;
+                return cmd.ExecuteReader();
             }
             catch (MySql.Data.MySqlClient.MySqlException ex)
             {

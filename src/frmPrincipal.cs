@@ -477,7 +477,7 @@ namespace FraseForm
                 {
                     // Lines[Length-2] is the line just finished, because the last line holds only
                     // the new cursor.
-                    sintetizadorVoz.Falar(txtbFrases.Lines[txtbFrases.Lines.Length - 2].ToString());
+                    sintetizadorVoz.Falar(txtbFrases.Lines[txtbFrases.Lines.Length - 2]);
                 }
                 
                 nrPalavras++;
